@@ -7,6 +7,12 @@ namespace com.midatec.isimtilkisi
     [Serializable]
     public partial class ParticleSetting : MonoBehaviour 
     {
+        public GameObject SpawnEnd;
+        public float LifeTime, LightIntensityMult;
+        public bool RandomRotation;
+        public Vector3 PositionOffset;
+        private float timetemp;
+
         public ParticleSetting()
         {
             LightIntensityMult = -0.5f;
